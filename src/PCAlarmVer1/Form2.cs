@@ -49,14 +49,15 @@ namespace PCAlarmVer1
             catch (FileNotFoundException)
             {
                 MessageBox.Show("エラー：設定ファイルが見つかりませんでした。");
-                // Close() inside Load does not stop the method, so execution continues to the
-                // parsing below with whatever FRW holds.
+                // Close() inside Load does not stop the method, so return before the parsing below.
                 this.Close();
+                return;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("エラー：" + ex.ToString());
                 this.Close();
+                return;
             }
 
             // Dict and Values are read as parallel arrays. The value for Dict[i] is Values[i], so
@@ -265,10 +266,12 @@ namespace PCAlarmVer1
             {
                 try
                 {
-                    // OpenFile opens a stream only to confirm the file is readable. A failure
-                    // lands in the catch, and audiopath stays unchanged.
-                    if (openFileDialog1.OpenFile() != null)
+                    // OpenFile opens a stream only to confirm the file is readable, and it is closed
+                    // again. A failure lands in the catch, and audiopath stays unchanged.
+                    Stream stream = openFileDialog1.OpenFile();
+                    if (stream != null)
                     {
+                        stream.Dispose();
                         audiopath = openFileDialog1.FileName;
                         string shortname = openFileDialog1.SafeFileName;
                         // Names longer than 50 characters are cut to 50 plus "...". For example, a
