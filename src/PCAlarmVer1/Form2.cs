@@ -72,8 +72,7 @@ namespace PCAlarmVer1
             {
                 // Unknown keys are skipped, but valueIndex still advances so later keys stay
                 // aligned with their values.
-                string d = dictitem;
-                switch (d)
+                switch (dictitem)
                 {
                     case "SET_DEFAULT_TIME":
                         if (Values[valueIndex] == 1) this.defaultTimeCheck.Checked = true;
