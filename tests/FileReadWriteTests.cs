@@ -24,7 +24,7 @@ public class FileReadWriteTests
     {
         FileReadWrite frw = new FileReadWrite();
         Assert.Throws<FileNotFoundException>(() => frw.ReadSettings(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt")));
-        // Form2_Load goes on parsing after a failed read, so both arrays must still be empty.
+        // Form1 goes on parsing after a failed read, so both arrays must still be empty.
         Assert.Empty(frw.fetchDict());
         Assert.Empty(frw.fetchValues());
 
